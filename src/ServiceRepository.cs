@@ -77,8 +77,8 @@ namespace PlannerCalendarClient.ServiceQuadaza
                 StartDateTime = calendarEvent.EventStartDateTime,
                 EndDateTime = calendarEvent.EventEndDateTime,
                 MailAddress = calendarEvent.CalendarResourceEmailAddress,
-                EventIdentifier = calendarEvent.CalendarEventIdentifierSpecified ? calendarEvent.CalendarEventIdentifier : (Guid?)null,
-                ResourceIdentifier = calendarEvent.PlannerResourceIdentifierSpecified ? calendarEvent.PlannerResourceIdentifier : (Guid?)null
+                EventIdentifier = calendarEvent.CalendarEventIdentifierSpecified ? calendarEvent.CalendarEventIdentifier : null,
+                ResourceIdentifier = calendarEvent.PlannerResourceIdentifierSpecified ? calendarEvent.PlannerResourceIdentifier : null
             }).ToList();
         }
 
@@ -99,7 +99,7 @@ namespace PlannerCalendarClient.ServiceQuadaza
                 Name = resource.CalendarResourceName,
                 Rid = resource.RID,
                 MailAddress = resource.CalendarResourceEmailAddress,
-                ResourceIdentifier = resource.PlannerResourceIdentifierSpecified ? resource.PlannerResourceIdentifier : (Guid?)null,
+                ResourceIdentifier = resource.PlannerResourceIdentifierSpecified ? resource.PlannerResourceIdentifier : null,
                 Description = resource.CalendarResourceDescription,
                 IsCaseWorker = resource.IsCaseWorker,
                 WorkingHours = (resource.WorkingHours ?? new WorkingHoursType[0]).Select(workingHours => new WorkingHourItem
@@ -169,8 +169,8 @@ namespace PlannerCalendarClient.ServiceQuadaza
                 items[i].ErrorMessage = receipt.ErrorMessage;
                 if (items[i].ErrorCode != 0)
                     continue;
-                items[i].EventIdentifier = receipt.CalendarEventIdentifierSpecified ? receipt.CalendarEventIdentifier : (Guid?)null;
-                items[i].ResourceIdentifier = receipt.PlannerResourceIdentifierSpecified ? receipt.PlannerResourceIdentifier : (Guid?)null;
+                items[i].EventIdentifier = receipt.CalendarEventIdentifierSpecified ? receipt.CalendarEventIdentifier : null;
+                items[i].ResourceIdentifier = receipt.PlannerResourceIdentifierSpecified ? receipt.PlannerResourceIdentifier : null;
             }
             return new ServiceCallReferenceItem
             {
